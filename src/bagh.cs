@@ -11,7 +11,7 @@ namespace amlak_keshavarzi
         /// One connection is shared by every instance of this form. Each operation opens it and
         /// closes it before returning, so it must be closed before the next Open.
         /// </summary>
-        private static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\keshavarzi.mdf;Integrated Security=True");
+        private static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + @"\keshavarzi.mdf;Integrated Security=True");
         private string i;
 
         public bagh()

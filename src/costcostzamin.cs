@@ -82,7 +82,7 @@ namespace amlak_keshavarzi
         /// before returning, and Open on an already open connection throws, so these methods must
         /// not run inside one another.
         /// </summary>
-        private static SqlConnection con = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\keshavarzi.mdf;Integrated Security=True");
+        private static SqlConnection con = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + "\\keshavarzi.mdf;Integrated Security=True");
 
         public costcostzamin()
         {

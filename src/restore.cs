@@ -14,7 +14,7 @@ namespace amlak_keshavarzi
         private Telerik.WinControls.UI.RadButton btn_browes;
         private System.ComponentModel.IContainer components = null;
 
-        static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=|DataDirectory|\keshavarzi.mdf;Integrated Security=True");
+        static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + @"\keshavarzi.mdf;Integrated Security=True");
         
         public restore()
         {

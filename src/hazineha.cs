@@ -1,0 +1,25 @@
+using System;
+
+namespace amlak_keshavarzi
+{
+    public partial class hazineha : DevComponents.DotNetBar.Metro.MetroForm
+    {
+        public hazineha()
+        {
+            InitializeComponent();
+        }
+
+        private void btn_cost_zamin_Click(object sender, EventArgs e)
+        {
+            new costcostzamin().Show();
+            this.Hide();
+        }
+
+        private void btn_back_Click(object sender, EventArgs e)
+        {
+            main frm_main = new main();
+            frm_main.Show();
+            this.Hide();
+        }
+    }
+}
