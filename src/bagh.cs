@@ -49,6 +49,7 @@ namespace amlak_keshavarzi
             {
                 command.ExecuteNonQuery();
                 MessageBox.Show("ثبت شد");
+                con.Close();
                 this.clear();
             }
             con.Close();
@@ -84,7 +85,7 @@ namespace amlak_keshavarzi
 
         private void clear()
         {
-            this.txt_codeText = "";
+            this.txt_code.Text = "";
             this.txt_metraj.Text = "";
             this.txt_name.Text = "";
             this.txt_price.Text = "";
@@ -108,6 +109,7 @@ namespace amlak_keshavarzi
             {
                 command.ExecuteNonQuery();
                 MessageBox.Show("حذف شد");
+                con.Close();
                 this.clear();
             }
             con.Close();
@@ -125,6 +127,7 @@ namespace amlak_keshavarzi
             {
                 command.ExecuteNonQuery();
                 MessageBox.Show("ویرایش شد");
+                con.Close();
                 this.clear();
             }
             con.Close();

@@ -112,6 +112,7 @@ namespace amlak_keshavarzi
             {
                 sqlCommand.ExecuteNonQuery();
                 MessageBox.Show("ثبت شد");
+                costcostzamin.con.Close();
                 this.clear();
             }
             costcostzamin.con.Close();
@@ -138,6 +139,7 @@ namespace amlak_keshavarzi
             {
                 sqlCommand.ExecuteNonQuery();
                 MessageBox.Show("ویرایش شد");
+                costcostzamin.con.Close();
                 this.clear();
             }
             costcostzamin.con.Close();
@@ -154,6 +156,7 @@ namespace amlak_keshavarzi
             {
                 sqlCommand.ExecuteNonQuery();
                 MessageBox.Show("حذف شد");
+                costcostzamin.con.Close();
                 this.clear();
             }
             costcostzamin.con.Close();

@@ -1,3 +1,3 @@
 -- The program's database, made when keshavarzi.mdf is first attached.
-create table bagh (code int, metraj int, name nvarchar(50), price bigint, tree nvarchar(50), sanad nvarchar(10), loc nvarchar(10), datesabt nvarchar(10), tel nvarchar(11), mob nvarchar(11), address nvarchar(200));
-create table costzamin (code int, abyari int, kod int, pricekargar int, bazr int, sam int, other int, sumall int, name nvarchar(50), datesabt nvarchar(10));
+create table bagh (code nvarchar(50), metraj int, name nvarchar(50), price bigint, tree nvarchar(50), sanad nvarchar(10), loc nvarchar(10), datesabt nvarchar(10), tel nvarchar(11), mob nvarchar(11), address nvarchar(200));
+create table costzamin (code nvarchar(50), abyari int, kod int, pricekargar int, bazr int, sam int, other int, sumall int, name nvarchar(50), datesabt nvarchar(10));

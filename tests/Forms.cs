@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,9 +12,36 @@ namespace amlak_keshavarzi.Tests
     /// <summary>Reaches the forms' own controls and handlers, as a user's clicks do.</summary>
     static class Forms
     {
+        static Forms()
+        {
+            // The forms name their database beside Application.StartupPath, which under the test
+            // host is the test host's folder: each run starts there on a new database.
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "keshavarzi.sql"), Path.Combine(Application.StartupPath, "keshavarzi.sql"), true);
+            File.Delete(Path.Combine(Application.StartupPath, "keshavarzi.mdf"));
+        }
+
         public static T Get<T>(object form, string field)
         {
             return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static string Text(Form form, string control)
+        {
+            return Get<Control>(form, control).Text;
+        }
+
+        public static void Type(Form form, string control, string text)
+        {
+            Get<Control>(form, control).Text = text;
+        }
+
+        /// <summary>Shows a new form of the given kind and types the code into it.</summary>
+        public static Form Find(Type kind, string code)
+        {
+            Form form = (Form)Activator.CreateInstance(kind);
+            form.Show();
+            Type(form, "txt_code", code);
+            return form;
         }
 
         public static void Click(object form, string handler)
