@@ -15,6 +15,7 @@ namespace amlak_keshavarzi.Tests
         [Theory]
         [InlineData("btn_bagh_Click", typeof(bagh))]
         [InlineData("btn_hazineha_Click", typeof(hazineha))]
+        [InlineData("btn_reports_Click", typeof(reports))]
         [InlineData("btn_restore_Click", typeof(restore))]
         public void MainOpensEachFormAndItsBackButtonReturns(string handler, Type formType)
         {
