@@ -145,7 +145,7 @@ class Session
     {
         string Field(int at) => Encoding.Unicode.GetString(data, BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2) * 2);
         string attach = Field(82);
-        try
+        bool failed = this.Failed(() =>
         {
             lock (Lock)
             {
@@ -158,10 +158,9 @@ class Session
                     this.CheckSingleUser(attach);
                 }
             }
-        }
-        catch (Exception e)
+        });
+        if (failed)
         {
-            this.Error(e.Message);
             this.Done(0xFD, 0x02, 0);
             return;
         }
@@ -241,37 +240,43 @@ class Session
         this.Execute(values[0].Value, values.Skip(2).ToDictionary(pair => pair.Key, pair => pair.Value), true);
     }
 
-    /// <summary>Runs a batch: each special statement here, the text between them on SQLite.</summary>
+    /// <summary>
+    /// Runs a batch: each special statement here, the text between them on SQLite. As on SQL
+    /// Server, a statement that fails sends its error and the batch goes on with the next.
+    /// </summary>
     void Execute(string sql, Dictionary<string, string> parameters, bool rpc)
     {
         byte done = rpc ? (byte)0xFF : (byte)0xFD;
-        int status = 0;
+        bool failed = false;
+        lock (Lock)
+        {
+            int at = 0;
+            foreach (Match match in Special.Matches(sql))
+            {
+                string before = sql.Substring(at, match.Index - at);
+                failed |= this.Failed(() => this.Run(before, parameters, done));
+                failed |= this.Failed(() => this.RunSpecial(match, parameters));
+                at = match.Index + match.Length;
+            }
+            failed |= this.Failed(() => this.Run(sql.Substring(at), parameters, done));
+        }
+        if (rpc)
+            this.output.Write(new byte[] { 0x79, 0, 0, 0, 0 });
+        this.Done(rpc ? (byte)0xFE : (byte)0xFD, failed ? 0x02 : 0, 0);
+    }
+
+    bool Failed(Action statement)
+    {
         try
         {
-            lock (Lock)
-            {
-                int at = 0;
-                foreach (Match match in Special.Matches(sql))
-                {
-                    this.Run(sql.Substring(at, match.Index - at), parameters, done);
-                    at = match.Index + match.Length;
-                    this.RunSpecial(match, parameters);
-                }
-                this.Run(sql.Substring(at), parameters, done);
-            }
+            statement();
+            return false;
         }
         catch (Exception e)
         {
             this.Error(e.Message);
-            status = 0x02;
+            return true;
         }
-        if (rpc)
-        {
-            this.output.Write(new byte[] { 0x79, 0, 0, 0, 0 });
-            this.Done(0xFE, status, 0);
-        }
-        else
-            this.Done(0xFD, status, 0);
     }
 
     void RunSpecial(Match match, Dictionary<string, string> parameters)
