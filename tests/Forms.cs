@@ -44,6 +44,14 @@ namespace amlak_keshavarzi.Tests
             return form;
         }
 
+        /// <summary>Stores a record with the code and name through the form's add button.</summary>
+        public static void Add(Type kind, string code, string name)
+        {
+            Form form = Find(kind, code);
+            Type(form, "txt_name", name);
+            Answer(DialogResult.Yes, () => Click(form, "btn_add_Click"));
+        }
+
         public static void Click(object form, string handler)
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });

@@ -12,14 +12,6 @@ namespace amlak_keshavarzi.Tests
             Forms.Reset();
         }
 
-        static Form Add(Type kind, string code, string name)
-        {
-            Form form = Forms.Find(kind, code);
-            Forms.Type(form, "txt_name", name);
-            Forms.Answer(DialogResult.Yes, () => Forms.Click(form, "btn_add_Click"));
-            return form;
-        }
-
         [Theory]
         [InlineData(typeof(bagh), "101")]
         [InlineData(typeof(costcostzamin), "201")]
@@ -69,7 +61,7 @@ namespace amlak_keshavarzi.Tests
         [InlineData(typeof(costcostzamin), "203")]
         public void EditChangesTheRowWithTheCode(Type kind, string code)
         {
-            Add(kind, code, "قدیم");
+            Forms.Add(kind, code, "قدیم");
             Form form = Forms.Find(kind, code);
             Forms.Type(form, "txt_name", "جدید");
             Forms.Answer(DialogResult.Yes, () => Forms.Click(form, "btn_edit_Click"));
@@ -81,7 +73,7 @@ namespace amlak_keshavarzi.Tests
         [InlineData(typeof(costcostzamin), "204")]
         public void DeleteRemovesTheRowWithTheCode(Type kind, string code)
         {
-            Add(kind, code, "حذفی");
+            Forms.Add(kind, code, "حذفی");
             Form form = Forms.Find(kind, code);
             Forms.Answer(DialogResult.Yes, () => Forms.Click(form, "btn_delete_Click"));
             Assert.Equal("", Forms.Text(Forms.Find(kind, code), "txt_name"));
@@ -92,7 +84,7 @@ namespace amlak_keshavarzi.Tests
         [InlineData(typeof(costcostzamin), "205")]
         public void ClearEmptiesTheCodeAndTheFields(Type kind, string code)
         {
-            Add(kind, code, "پاک");
+            Forms.Add(kind, code, "پاک");
             Form form = Forms.Find(kind, code);
             Forms.Click(form, "btn_clear_Click");
             Assert.Equal(new[] { "", "" }, new[] { Forms.Text(form, "txt_code"), Forms.Text(form, "txt_name") });

@@ -15,9 +15,7 @@ namespace amlak_keshavarzi.Tests
         [Fact]
         public void GardensReportShowsAStoredGarden()
         {
-            Form garden = Forms.Find(typeof(bagh), "301");
-            Forms.Type(garden, "txt_name", "باغ گزارش");
-            Forms.Answer(DialogResult.Yes, () => Forms.Click(garden, "btn_add_Click"));
+            Forms.Add(typeof(bagh), "301", "باغ گزارش");
 
             reports form = new reports();
             form.Show();

@@ -15,13 +15,6 @@ namespace amlak_keshavarzi.Tests
             Forms.Reset();
         }
 
-        static void Add(string code, string name)
-        {
-            Form form = Forms.Find(typeof(bagh), code);
-            Forms.Type(form, "txt_name", name);
-            Forms.Answer(DialogResult.Yes, () => Forms.Click(form, "btn_add_Click"));
-        }
-
         static string Name(string code)
         {
             return Forms.Text(Forms.Find(typeof(bagh), code), "txt_name");
@@ -42,10 +35,10 @@ namespace amlak_keshavarzi.Tests
         [Fact]
         public void RestoreBringsBackTheDataOfTheBackup()
         {
-            Add("401", "پیش از پشتیبان");
+            Forms.Add(typeof(bagh), "401", "پیش از پشتیبان");
             string backup = Path.Combine(Path.GetTempPath(), "keshavarzi-test.BAK");
             File.Copy(Path.Combine(Application.StartupPath, "keshavarzi.mdf"), backup, true);
-            Add("402", "پس از پشتیبان");
+            Forms.Add(typeof(bagh), "402", "پس از پشتیبان");
 
             // Under the test host no entry assembly is known, so Application.Restart refuses to
             // start a process after the restore.
@@ -57,7 +50,7 @@ namespace amlak_keshavarzi.Tests
         [Fact]
         public void RestoreFromAFileThatIsNoBackupFailsAndChangesNothing()
         {
-            Add("403", "بماند");
+            Forms.Add(typeof(bagh), "403", "بماند");
             string notBackup = Path.Combine(Path.GetTempPath(), "not-a-backup.BAK");
             File.WriteAllText(notBackup, "not a database");
 
@@ -68,7 +61,7 @@ namespace amlak_keshavarzi.Tests
         [Fact]
         public void RestoreWithAnEmptyAddressChangesNothing()
         {
-            Add("404", "بماند");
+            Forms.Add(typeof(bagh), "404", "بماند");
             Assert.Null(Restore(""));
             Assert.Equal("بماند", Name("404"));
         }
