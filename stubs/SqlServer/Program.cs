@@ -78,8 +78,10 @@ class Session
                 this.Send(0x04);
             }
         }
-        catch (IOException)
+        catch (Exception e)
         {
+            // A broken or unreadable message ends this connection, not the server.
+            Console.Error.WriteLine(e.Message);
         }
         finally
         {
@@ -143,8 +145,8 @@ class Session
 
     void Login(byte[] data)
     {
-        string Field(int at) => Encoding.Unicode.GetString(data, BitConverter.ToUInt16(data, at), BitConverter.ToUInt16(data, at + 2) * 2);
-        string attach = Field(82);
+        // LOGIN7 gives the offset and the length in characters of the file to attach at 82 and 84.
+        string attach = Encoding.Unicode.GetString(data, BitConverter.ToUInt16(data, 82), BitConverter.ToUInt16(data, 84) * 2);
         bool failed = this.Failed(() =>
         {
             lock (Lock)
