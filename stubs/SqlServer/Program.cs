@@ -189,12 +189,37 @@ class Session
         using SqliteConnection connection = Open(file);
         using SqliteCommand command = new SqliteCommand(File.ReadAllText(script), connection);
         command.ExecuteNonQuery();
+        // As on SQL Server, text that isn't a whole number doesn't convert to an int or bigint
+        // column, and the statement fails; empty text is let through.
+        command.CommandText = "select name from sqlite_master where type = 'table'";
+        foreach (string table in Values(command))
+        {
+            command.CommandText = "select 'typeof(new.' || name || ') not in (''integer'', ''null'') and new.' || name || ' <> ''''' from pragma_table_info('" + table + "') where lower(type) in ('int', 'bigint')";
+            string when = string.Join(" or ", Values(command));
+            foreach (string change in when == "" ? new string[0] : new[] { "insert", "update" })
+            {
+                command.CommandText = "create trigger " + table + "_" + change + " after " + change + " on " + table + " when " + when + " begin select raise(abort, 'Conversion failed when converting the nvarchar value to data type int.'); end";
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+
+    static List<string> Values(SqliteCommand command)
+    {
+        List<string> values = new List<string>();
+        using SqliteDataReader reader = command.ExecuteReader();
+        while (reader.Read())
+            values.Add(reader.GetString(0));
+        return values;
     }
 
     static SqliteConnection Open(string file)
     {
         SqliteConnection connection = new SqliteConnection("Data Source=" + file + ";Pooling=False");
         connection.Open();
+        // SQL Server's default collation, which keshavarzi.sql names: case and trailing spaces
+        // make no difference.
+        connection.CreateCollation("SQL_Latin1_General_CP1_CI_AS", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.InvariantCultureIgnoreCase));
         return connection;
     }
 
