@@ -2,6 +2,7 @@ namespace amlak_keshavarzi
 {
     using DevComponents.DotNetBar.Metro;
     using System;
+    using System.Data;
     using System.Data.SqlClient;
     using System.Windows.Forms;
 
@@ -9,7 +10,8 @@ namespace amlak_keshavarzi
     {
         /// <summary>
         /// One connection is shared by every instance of this form. Each operation opens it and
-        /// closes it before returning, so it must be closed before the next Open.
+        /// closes it before returning, also when a statement fails, so it must be closed before the
+        /// next Open.
         /// </summary>
         private static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + @"\keshavarzi.mdf;Integrated Security=True");
         private string i;
@@ -41,18 +43,24 @@ namespace amlak_keshavarzi
         private void add()
         {
             con.Open();
-            SqlCommand command = new SqlCommand("insert into bagh(code,metraj,name,price,tree,sanad,loc,datesabt,tel,mob,address)values(@code,@metraj,@name,@price,@tree,@sanad,@loc,@datesabt,@tel,@mob,@address)", con);
-            this.addParameters(command);
-            // The connection is already open while this dialog waits. If the user answers No,
-            // nothing is written.
-            if (MessageBox.Show("آیا می خواهید این را ثبت کنید", "ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                con.Close();
-                this.clear();
+                SqlCommand command = new SqlCommand("insert into bagh(code,metraj,name,price,tree,sanad,loc,datesabt,tel,mob,address)values(@code,@metraj,@name,@price,@tree,@sanad,@loc,@datesabt,@tel,@mob,@address)", con);
+                this.addParameters(command);
+                // The connection is already open while this dialog waits. If the user answers No,
+                // nothing is written.
+                if (MessageBox.Show("آیا می خواهید این را ثبت کنید", "ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    command.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    con.Close();
+                    this.clear();
+                }
             }
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void btn_add_Click(object sender, EventArgs e)
@@ -101,68 +109,93 @@ namespace amlak_keshavarzi
         private void delete()
         {
             con.Open();
-            // This removes every row with the typed code. If no row matches, nothing is deleted,
-            // but the same success message still appears.
-            SqlCommand command = new SqlCommand("delete from bagh where code=@code", con);
-            command.Parameters.AddWithValue("@code", this.txt_code.Text);
-            if (MessageBox.Show("آیا می خواهید این را حذف کنید؟", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                con.Close();
-                this.clear();
+                // This removes every row with the typed code. If no row matches, nothing is deleted,
+                // and the message says that the code isn't stored.
+                SqlCommand command = new SqlCommand("delete from bagh where code=@code", con);
+                command.Parameters.AddWithValue("@code", this.txt_code.Text);
+                if (MessageBox.Show("آیا می خواهید این را حذف کنید؟", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    if (command.ExecuteNonQuery() > 0)
+                        MessageBox.Show("حذف شد");
+                    else
+                        MessageBox.Show("این کد ثبت نشده است");
+                    con.Close();
+                    this.clear();
+                }
             }
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void edit()
         {
             con.Open();
-            // The WHERE clause and the SET clause use the same @code value, so this can change
-            // every column except the code itself. It updates whichever rows already have that
-            // code.
-            SqlCommand command = new SqlCommand("update bagh set code=@code,metraj=@metraj,name=@name,price=@price,tree=@tree,sanad=@sanad,loc=@loc,datesabt=@datesabt,tel=@tel,mob=@mob,address=@address where code=@code", con);
-            this.addParameters(command);
-            if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                command.ExecuteNonQuery();
-                MessageBox.Show("ویرایش شد");
-                con.Close();
-                this.clear();
+                // The WHERE clause and the SET clause use the same @code value, so this can change
+                // every column except the code itself. It updates whichever rows already have that
+                // code.
+                SqlCommand command = new SqlCommand("update bagh set code=@code,metraj=@metraj,name=@name,price=@price,tree=@tree,sanad=@sanad,loc=@loc,datesabt=@datesabt,tel=@tel,mob=@mob,address=@address where code=@code", con);
+                this.addParameters(command);
+                if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    if (command.ExecuteNonQuery() > 0)
+                        MessageBox.Show("ویرایش شد");
+                    else
+                        MessageBox.Show("این کد ثبت نشده است");
+                    con.Close();
+                    this.clear();
+                }
             }
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void search()
         {
             con.Open();
-            SqlCommand command = new SqlCommand("select * from bagh where code=@code", con);
-            command.Parameters.AddWithValue("@code", this.txt_code.Text);
-            SqlDataReader reader = command.ExecuteReader();
-            // Only the first matching row fills the form. Closing the connection also ends the
-            // reader.
-            if (reader.Read())
+            try
             {
-                this.txt_code.Text = reader["code"].ToString();
-                this.txt_metraj.Text = reader["metraj"].ToString();
-                this.txt_name.Text = reader["name"].ToString();
-                this.txt_price.Text = reader["price"].ToString();
-                this.txt_tree.Text = reader["tree"].ToString();
-                this.cmb_sanad.Text = reader["sanad"].ToString();
-                this.cmb_loc.Text = reader["loc"].ToString();
-                this.txt_datesabt.Text = reader["datesabt"].ToString();
-                this.txt_tel.Text = reader["tel"].ToString();
-                this.txt_mob.Text = reader["mob"].ToString();
-                this.txt_address.Text = reader["address"].ToString();
+                SqlCommand command = new SqlCommand("select * from bagh where code=@code", con);
+                command.Parameters.AddWithValue("@code", this.txt_code.Text);
+                SqlDataReader reader = command.ExecuteReader();
+                // Only the first matching row fills the form. Closing the connection also ends the
+                // reader.
+                if (reader.Read())
+                {
+                    this.txt_code.Text = reader["code"].ToString();
+                    this.txt_metraj.Text = reader["metraj"].ToString();
+                    this.txt_name.Text = reader["name"].ToString();
+                    this.txt_price.Text = reader["price"].ToString();
+                    this.txt_tree.Text = reader["tree"].ToString();
+                    this.cmb_sanad.Text = reader["sanad"].ToString();
+                    this.cmb_loc.Text = reader["loc"].ToString();
+                    this.txt_datesabt.Text = reader["datesabt"].ToString();
+                    this.txt_tel.Text = reader["tel"].ToString();
+                    this.txt_mob.Text = reader["mob"].ToString();
+                    this.txt_address.Text = reader["address"].ToString();
+                }
             }
-            con.Close();
+            finally
+            {
+                con.Close();
+            }
         }
 
         private void txt_code_TextChanged(object sender, EventArgs e)
         {
             // This runs on every keystroke, so each typed character sends one query. If no row
-            // matches, the other fields keep whatever they showed before.
-            this.search();
+            // matches, the other fields keep whatever they showed before. The stored code that
+            // search writes back may differ from the typed one in case or trailing spaces; that
+            // change comes while the connection is open and isn't searched again.
+            if (con.State == ConnectionState.Closed)
+                this.search();
         }
 
         public string txt_codeText

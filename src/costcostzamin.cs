@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
@@ -79,8 +80,8 @@ namespace amlak_keshavarzi
 
         /// <summary>
         /// Shared by every instance of this form. Each data method opens it on entry and closes it
-        /// before returning, and Open on an already open connection throws, so these methods must
-        /// not run inside one another.
+        /// before returning, also when a statement fails, and Open on an already open connection
+        /// throws, so these methods must not run inside one another.
         /// </summary>
         private static SqlConnection con = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + "\\keshavarzi.mdf;Integrated Security=True");
 
@@ -94,72 +95,95 @@ namespace amlak_keshavarzi
             // The connection is opened and the command is built before the user confirms.
             // Answering No writes nothing, and the connection is still closed.
             costcostzamin.con.Open();
-            string str = "insert into costzamin(code,abyari,kod,pricekargar,bazr,sam,other,sumall,name,datesabt)values(@code,@abyari,@kod,@pricekargar,@bazr,@sam,@other,@sumall,@name,@datesabt)";
-            SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
-            // All values are sent as the box text. Converting them to the column types is left to
-            // the database.
-            sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
-            sqlCommand.Parameters.AddWithValue("@abyari", this.txt_abyari.Text);
-            sqlCommand.Parameters.AddWithValue("@kod", this.txt_kod.Text);
-            sqlCommand.Parameters.AddWithValue("@pricekargar", this.txt_pricekargar.Text);
-            sqlCommand.Parameters.AddWithValue("@bazr", this.txt_bazr.Text);
-            sqlCommand.Parameters.AddWithValue("@sam", this.txt_sam.Text);
-            sqlCommand.Parameters.AddWithValue("@other", this.txt_other.Text);
-            sqlCommand.Parameters.AddWithValue("@sumall", this.txt_sumall.Text);
-            sqlCommand.Parameters.AddWithValue("@name", this.txt_name.Text);
-            sqlCommand.Parameters.AddWithValue("@datesabt", this.txt_datesabt.Text);
-            if (MessageBox.Show("آیا می خواهید این را ثبت کنید", "ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                sqlCommand.ExecuteNonQuery();
-                MessageBox.Show("ثبت شد");
-                costcostzamin.con.Close();
-                this.clear();
+                string str = "insert into costzamin(code,abyari,kod,pricekargar,bazr,sam,other,sumall,name,datesabt)values(@code,@abyari,@kod,@pricekargar,@bazr,@sam,@other,@sumall,@name,@datesabt)";
+                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                // All values are sent as the box text. Converting them to the column types is left to
+                // the database.
+                sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
+                sqlCommand.Parameters.AddWithValue("@abyari", this.txt_abyari.Text);
+                sqlCommand.Parameters.AddWithValue("@kod", this.txt_kod.Text);
+                sqlCommand.Parameters.AddWithValue("@pricekargar", this.txt_pricekargar.Text);
+                sqlCommand.Parameters.AddWithValue("@bazr", this.txt_bazr.Text);
+                sqlCommand.Parameters.AddWithValue("@sam", this.txt_sam.Text);
+                sqlCommand.Parameters.AddWithValue("@other", this.txt_other.Text);
+                sqlCommand.Parameters.AddWithValue("@sumall", this.txt_sumall.Text);
+                sqlCommand.Parameters.AddWithValue("@name", this.txt_name.Text);
+                sqlCommand.Parameters.AddWithValue("@datesabt", this.txt_datesabt.Text);
+                if (MessageBox.Show("آیا می خواهید این را ثبت کنید", "ثبت", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    sqlCommand.ExecuteNonQuery();
+                    MessageBox.Show("ثبت شد");
+                    costcostzamin.con.Close();
+                    this.clear();
+                }
             }
-            costcostzamin.con.Close();
+            finally
+            {
+                costcostzamin.con.Close();
+            }
         }
 
         private void edit()
         {
             costcostzamin.con.Open();
-            // A row is found by its code, and the same code is written back, so editing cannot
-            // change a record's code.
-            string str = "update costzamin set code=@code,abyari=@abyari,kod=@kod,pricekargar=@pricekargar,bazr=@bazr,sam=@sam,other=@other,sumall=@sumall,name=@name,datesabt=@datesabt where code=@code";
-            SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
-            sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
-            sqlCommand.Parameters.AddWithValue("@abyari", this.txt_abyari.Text);
-            sqlCommand.Parameters.AddWithValue("@kod", this.txt_kod.Text);
-            sqlCommand.Parameters.AddWithValue("@pricekargar", this.txt_pricekargar.Text);
-            sqlCommand.Parameters.AddWithValue("@bazr", this.txt_bazr.Text);
-            sqlCommand.Parameters.AddWithValue("@sam", this.txt_sam.Text);
-            sqlCommand.Parameters.AddWithValue("@other", this.txt_other.Text);
-            sqlCommand.Parameters.AddWithValue("@sumall", this.txt_sumall.Text);
-            sqlCommand.Parameters.AddWithValue("@name", this.txt_name.Text);
-            sqlCommand.Parameters.AddWithValue("@datesabt", this.txt_datesabt.Text);
-            if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                sqlCommand.ExecuteNonQuery();
-                MessageBox.Show("ویرایش شد");
-                costcostzamin.con.Close();
-                this.clear();
+                // A row is found by its code, and the same code is written back, so editing cannot
+                // change a record's code.
+                string str = "update costzamin set code=@code,abyari=@abyari,kod=@kod,pricekargar=@pricekargar,bazr=@bazr,sam=@sam,other=@other,sumall=@sumall,name=@name,datesabt=@datesabt where code=@code";
+                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
+                sqlCommand.Parameters.AddWithValue("@abyari", this.txt_abyari.Text);
+                sqlCommand.Parameters.AddWithValue("@kod", this.txt_kod.Text);
+                sqlCommand.Parameters.AddWithValue("@pricekargar", this.txt_pricekargar.Text);
+                sqlCommand.Parameters.AddWithValue("@bazr", this.txt_bazr.Text);
+                sqlCommand.Parameters.AddWithValue("@sam", this.txt_sam.Text);
+                sqlCommand.Parameters.AddWithValue("@other", this.txt_other.Text);
+                sqlCommand.Parameters.AddWithValue("@sumall", this.txt_sumall.Text);
+                sqlCommand.Parameters.AddWithValue("@name", this.txt_name.Text);
+                sqlCommand.Parameters.AddWithValue("@datesabt", this.txt_datesabt.Text);
+                if (MessageBox.Show("آیا می خواهید این را ویرایش کنید؟", "ویرایش", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    if (sqlCommand.ExecuteNonQuery() > 0)
+                        MessageBox.Show("ویرایش شد");
+                    else
+                        MessageBox.Show("این کد ثبت نشده است");
+                    costcostzamin.con.Close();
+                    this.clear();
+                }
             }
-            costcostzamin.con.Close();
+            finally
+            {
+                costcostzamin.con.Close();
+            }
         }
 
         private void delete()
         {
             costcostzamin.con.Open();
-            // Removes every row with this code. No rows are removed when nothing matches.
-            string str = "delete from costzamin where code=@code";
-            SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
-            sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
-            if (MessageBox.Show("آیا می خواهید این را حذف کنید؟", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            try
             {
-                sqlCommand.ExecuteNonQuery();
-                MessageBox.Show("حذف شد");
-                costcostzamin.con.Close();
-                this.clear();
+                // Removes every row with this code. No rows are removed when nothing matches, and the
+                // message says that the code isn't stored.
+                string str = "delete from costzamin where code=@code";
+                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
+                if (MessageBox.Show("آیا می خواهید این را حذف کنید؟", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    if (sqlCommand.ExecuteNonQuery() > 0)
+                        MessageBox.Show("حذف شد");
+                    else
+                        MessageBox.Show("این کد ثبت نشده است");
+                    costcostzamin.con.Close();
+                    this.clear();
+                }
             }
-            costcostzamin.con.Close();
+            finally
+            {
+                costcostzamin.con.Close();
+            }
         }
 
         private void clear()
@@ -185,29 +209,35 @@ namespace amlak_keshavarzi
         private void search()
         {
             costcostzamin.con.Open();
-            string str = "select * from costzamin where code=@code";
-            SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
-            sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
-            // The reader is not closed separately; closing the connection at the end ends it.
-            SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
-            if (sqlDataReader.Read())
+            try
             {
-                // A NULL column becomes an empty string. An empty cost box then makes sumall fail
-                // to parse, so the total is left unchanged.
-                this.txt_code.Text = sqlDataReader["code"].ToString();
-                this.txt_abyari.Text = sqlDataReader["abyari"].ToString();
-                this.txt_kod.Text = sqlDataReader["kod"].ToString();
-                this.txt_pricekargar.Text = sqlDataReader["pricekargar"].ToString();
-                this.txt_bazr.Text = sqlDataReader["bazr"].ToString();
-                this.txt_sam.Text = sqlDataReader["sam"].ToString();
-                this.txt_other.Text = sqlDataReader["other"].ToString();
-                // The stored total is written after the cost boxes. Their TextChanged handlers
-                // have already recomputed it, so the stored value is what stays on screen.
-                this.txt_sumall.Text = sqlDataReader["sumall"].ToString();
-                this.txt_datesabt.Text = sqlDataReader["datesabt"].ToString();
-                this.txt_name.Text = sqlDataReader["name"].ToString();
+                string str = "select * from costzamin where code=@code";
+                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
+                // The reader is not closed separately; closing the connection at the end ends it.
+                SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                if (sqlDataReader.Read())
+                {
+                    // A NULL column becomes an empty string. An empty cost box then makes sumall fail
+                    // to parse, so the total is left unchanged.
+                    this.txt_code.Text = sqlDataReader["code"].ToString();
+                    this.txt_abyari.Text = sqlDataReader["abyari"].ToString();
+                    this.txt_kod.Text = sqlDataReader["kod"].ToString();
+                    this.txt_pricekargar.Text = sqlDataReader["pricekargar"].ToString();
+                    this.txt_bazr.Text = sqlDataReader["bazr"].ToString();
+                    this.txt_sam.Text = sqlDataReader["sam"].ToString();
+                    this.txt_other.Text = sqlDataReader["other"].ToString();
+                    // The stored total is written after the cost boxes. Their TextChanged handlers
+                    // have already recomputed it, so the stored value is what stays on screen.
+                    this.txt_sumall.Text = sqlDataReader["sumall"].ToString();
+                    this.txt_datesabt.Text = sqlDataReader["datesabt"].ToString();
+                    this.txt_name.Text = sqlDataReader["name"].ToString();
+                }
             }
-            costcostzamin.con.Close();
+            finally
+            {
+                costcostzamin.con.Close();
+            }
         }
 
         public void sumall()
@@ -216,8 +246,8 @@ namespace amlak_keshavarzi
             {
                 // Every cost box must hold a whole number in int range. Empty text, decimals or
                 // separators make int.Parse throw, and the old total stays. For example, 100 + 200
-                // + 0 + 0 + 50 + 0 shows 350.
-                this.txt_sumall.Text = (int.Parse(this.txt_abyari.Text) + int.Parse(this.txt_kod.Text) + int.Parse(this.txt_pricekargar.Text) + int.Parse(this.txt_bazr.Text) + int.Parse(this.txt_sam.Text) + int.Parse(this.txt_other.Text)).ToString();
+                // + 0 + 0 + 50 + 0 shows 350. The sum is taken as a long, so it can't wrap.
+                this.txt_sumall.Text = ((long)int.Parse(this.txt_abyari.Text) + int.Parse(this.txt_kod.Text) + int.Parse(this.txt_pricekargar.Text) + int.Parse(this.txt_bazr.Text) + int.Parse(this.txt_sam.Text) + int.Parse(this.txt_other.Text)).ToString();
             }
             catch (Exception)
             {
@@ -306,11 +336,13 @@ namespace amlak_keshavarzi
 
         /// <summary>
         /// Runs a lookup on every change to the code box, so typing 12 queries code 1 and then code
-        /// 12.
+        /// 12. The stored code that search writes back may differ from the typed one in case or
+        /// trailing spaces; that change comes while the connection is open and isn't searched again.
         /// </summary>
         private void txt_code_TextChanged(object sender, EventArgs e)
         {
-            this.search();
+            if (costcostzamin.con.State == ConnectionState.Closed)
+                this.search();
         }
 
         protected override void Dispose(bool disposing)

@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +55,30 @@ namespace amlak_keshavarzi.Tests
             Form found = Forms.Find(typeof(costcostzamin), "202");
             Assert.Equal("100", Forms.Text(found, "txt_abyari"));
             Assert.Equal("999", Forms.Text(found, "txt_sumall"));
+        }
+
+        [Theory]
+        [InlineData(typeof(bagh), "A106")]
+        [InlineData(typeof(costcostzamin), "A206")]
+        public void ACodeTypedInAnotherCaseFindsTheStoredRecord(Type kind, string code)
+        {
+            Forms.Add(kind, code, "بزرگ");
+            Form form = Forms.Find(kind, code.ToLower());
+            Assert.Equal(new[] { code, "بزرگ" }, new[] { Forms.Text(form, "txt_code"), Forms.Text(form, "txt_name") });
+        }
+
+        /// <summary>A value that the column can't take fails the statement; the form goes on working.</summary>
+        [Theory]
+        [InlineData(typeof(bagh), "btn_add_Click", "txt_metraj", "107")]
+        [InlineData(typeof(bagh), "btn_edit_Click", "txt_metraj", "108")]
+        [InlineData(typeof(costcostzamin), "btn_add_Click", "txt_abyari", "207")]
+        public void AFailedStatementLeavesTheFormWorking(Type kind, string handler, string box, string code)
+        {
+            Forms.Add(kind, code, "پیشین");
+            Form form = Forms.Find(kind, code);
+            Forms.Type(form, box, "ده");
+            Forms.Answer(DialogResult.Yes, () => Assert.IsType<SqlException>(Record.Exception(() => Forms.Click(form, handler)).InnerException));
+            Assert.Equal("پیشین", Forms.Text(Forms.Find(kind, code), "txt_name"));
         }
 
         [Theory]
