@@ -120,7 +120,8 @@ namespace amlak_keshavarzi
         }
 
         /// <summary>
-        /// Kept as a field so the restore handler can read the file picked in the browse handler.
+        /// The browse dialog. The file it picks is written to txt_address, which the restore handler
+        /// reads.
         /// </summary>
         OpenFileDialog dlg = new OpenFileDialog();
         private void btn_restore_Click(object sender, EventArgs e)
@@ -141,12 +142,18 @@ namespace amlak_keshavarzi
                              "ALTER DATABASE [" + Application.StartupPath + "\\keshavarzi.mdf] " +
                              "SET MULTI_USER ";
                 con.Open();
-                SqlCommand cmd = new SqlCommand(qry, con);
-                // The backup path comes from dlg.FileName; txt_address is only checked for being
-                // empty.
-                cmd.Parameters.AddWithValue("@disk", dlg.FileName);
-                cmd.ExecuteNonQuery();
-                con.Close();
+                try
+                {
+                    SqlCommand cmd = new SqlCommand(qry, con);
+                    // The backup path is the one in txt_address, typed or picked with the browse
+                    // button.
+                    cmd.Parameters.AddWithValue("@disk", txt_address.Text);
+                    cmd.ExecuteNonQuery();
+                }
+                finally
+                {
+                    con.Close();
+                }
                 MessageBox.Show("بازیبابی پشتیبان با موفقیت انجام شد", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // Restarts so the program opens again on the restored data.
                 Application.Restart();

@@ -20,12 +20,11 @@ namespace amlak_keshavarzi.Tests
             return Forms.Text(Forms.Find(typeof(bagh), code), "txt_name");
         }
 
-        /// <summary>Restores from the file as if it was picked with the browse button.</summary>
+        /// <summary>Restores from the file whose path is typed into the address box.</summary>
         static Exception Restore(string file)
         {
             restore form = new restore();
             form.Show();
-            Forms.Get<OpenFileDialog>(form, "dlg").FileName = file;
             Forms.Get<RadTextBox>(form, "txt_address").Text = file;
             Exception thrown = null;
             Forms.Answer(DialogResult.OK, () => thrown = Record.Exception(() => Forms.Click(form, "btn_restore_Click")));
@@ -54,6 +53,7 @@ namespace amlak_keshavarzi.Tests
             string notBackup = Path.Combine(Path.GetTempPath(), "not-a-backup.BAK");
             File.WriteAllText(notBackup, "not a database");
 
+            Assert.IsType<SqlException>(Restore(notBackup));
             Assert.IsType<SqlException>(Restore(notBackup));
             Assert.Equal("بماند", Name("403"));
         }
