@@ -53,6 +53,7 @@ namespace amlak_keshavarzi.Tests
             string notBackup = Path.Combine(Path.GetTempPath(), "not-a-backup.BAK");
             File.WriteAllText(notBackup, "not a database");
 
+            // A second try fails the same way: the first left no connection open.
             Assert.IsType<SqlException>(Restore(notBackup));
             Assert.IsType<SqlException>(Restore(notBackup));
             Assert.Equal("بماند", Name("403"));

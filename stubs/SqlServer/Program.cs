@@ -196,7 +196,9 @@ class Session
         {
             command.CommandText = "select 'typeof(new.' || name || ') not in (''integer'', ''null'') and new.' || name || ' <> ''''' from pragma_table_info('" + table + "') where lower(type) in ('int', 'bigint')";
             string when = string.Join(" or ", Values(command));
-            foreach (string change in when == "" ? new string[0] : new[] { "insert", "update" })
+            if (when == "")
+                continue;
+            foreach (string change in new[] { "insert", "update" })
             {
                 command.CommandText = "create trigger " + table + "_" + change + " after " + change + " on " + table + " when " + when + " begin select raise(abort, 'Conversion failed when converting the nvarchar value to data type int.'); end";
                 command.ExecuteNonQuery();
