@@ -199,7 +199,7 @@ namespace amlak_keshavarzi
             this.btn_add.TabIndex = 6;
             this.btn_add.Text = "اضافه";
             this.btn_add.TextImageRelation = TextImageRelation.ImageAboveText;
-            ((RadControl)this.btn_add).ThemeName = "TelerikMetro";
+            this.btn_add.ThemeName = "TelerikMetro";
             this.btn_add.Click += new EventHandler(this.btn_add_Click);
             this.txt_tel.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
             this.txt_tel.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
@@ -223,7 +223,7 @@ namespace amlak_keshavarzi
             this.btn_back.TabIndex = 8;
             this.btn_back.Text = "بازگشت";
             this.btn_back.TextImageRelation = TextImageRelation.ImageAboveText;
-            ((RadControl)this.btn_back).ThemeName = "TelerikMetro";
+            this.btn_back.ThemeName = "TelerikMetro";
             this.btn_back.Click += new EventHandler(this.btn_back_Click);
             this.btn_delete.BackColor = Color.Transparent;
             this.btn_delete.EnableTheming = false;
@@ -237,7 +237,7 @@ namespace amlak_keshavarzi
             this.btn_delete.TabIndex = 7;
             this.btn_delete.Text = "حذف";
             this.btn_delete.TextImageRelation = TextImageRelation.ImageAboveText;
-            ((RadControl)this.btn_delete).ThemeName = "TelerikMetro";
+            this.btn_delete.ThemeName = "TelerikMetro";
             this.btn_delete.Click += new EventHandler(this.btn_delete_Click);
             this.btn_clear.BackColor = Color.Transparent;
             this.btn_clear.EnableTheming = false;
@@ -251,7 +251,7 @@ namespace amlak_keshavarzi
             this.btn_clear.TabIndex = 10;
             this.btn_clear.Text = "پاک";
             this.btn_clear.TextImageRelation = TextImageRelation.ImageAboveText;
-            ((RadControl)this.btn_clear).ThemeName = "TelerikMetro";
+            this.btn_clear.ThemeName = "TelerikMetro";
             this.btn_clear.Click += new EventHandler(this.btn_clear_Click);
             this.txt_tree.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
             this.txt_tree.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
@@ -273,7 +273,7 @@ namespace amlak_keshavarzi
             this.btn_edit.TabIndex = 9;
             this.btn_edit.Text = "ویرایش";
             this.btn_edit.TextImageRelation = TextImageRelation.ImageAboveText;
-            ((RadControl)this.btn_edit).ThemeName = "TelerikMetro";
+            this.btn_edit.ThemeName = "TelerikMetro";
             this.btn_edit.Click += new EventHandler(this.btn_edit_Click);
             this.labelX8.BackColor = Color.Transparent;
             this.labelX8.BackgroundStyle.CornerType = eCornerType.Square;
@@ -389,8 +389,8 @@ namespace amlak_keshavarzi
             this.txt_datesabt.Size = new Size(0x49, 0x13);
             this.txt_datesabt.TabIndex = 8;
             this.txt_datesabt.TextAlign = HorizontalAlignment.Center;
-            ((RadTextBoxItem)((RadControl)this.txt_datesabt).GetChildAt(0).GetChildAt(0)).NullText = "yyyy/mm/dd";
-            ((VisualElement)((RadTextBoxItem)((RadControl)this.txt_datesabt).GetChildAt(0).GetChildAt(0))).Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
+            ((RadTextBoxItem)this.txt_datesabt.GetChildAt(0).GetChildAt(0)).NullText = "yyyy/mm/dd";
+            ((RadTextBoxItem)this.txt_datesabt.GetChildAt(0).GetChildAt(0)).Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.labelX9.BackColor = Color.Transparent;
             this.labelX9.BackgroundStyle.CornerType = eCornerType.Square;
             this.labelX9.ForeColor = Color.Black;

@@ -647,8 +647,8 @@ namespace amlak_keshavarzi
             this.txt_datesabt.Size = new System.Drawing.Size(93, 19);
             this.txt_datesabt.TabIndex = 10;
             this.txt_datesabt.TextAlign = HorizontalAlignment.Center;
-            ((RadTextBoxItem)((Telerik.WinControls.RadControl)this.txt_datesabt).GetChildAt(0).GetChildAt(0)).NullText = "yyyy/mm/dd";
-            ((RadTextBoxItem)((Telerik.WinControls.RadControl)this.txt_datesabt).GetChildAt(0).GetChildAt(0)).Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
+            ((RadTextBoxItem)this.txt_datesabt.GetChildAt(0).GetChildAt(0)).NullText = "yyyy/mm/dd";
+            ((RadTextBoxItem)this.txt_datesabt.GetChildAt(0).GetChildAt(0)).Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 178);
             this.labelX4.BackColor = System.Drawing.Color.Transparent;
             this.labelX4.BackgroundStyle.CornerType = eCornerType.Square;
             this.labelX4.ForeColor = System.Drawing.Color.Black;

@@ -167,7 +167,7 @@ namespace amlak_keshavarzi
             dlg.Title = "بازیابی پشتیبان";
             if (dlg.ShowDialog() == DialogResult.OK)
             {
-                txt_address.Text = dlg.FileName.ToString();
+                txt_address.Text = dlg.FileName;
             }
         }
 
