@@ -112,7 +112,7 @@ namespace amlak_keshavarzi
             this.groupPanel1.SuspendLayout();
             ((ISupportInitialize)this.txt_datesabt).BeginInit();
             base.SuspendLayout();
-            this.cmb_loc.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.cmb_loc.BackColor = Color.White;
             this.cmb_loc.DropDownStyle = RadDropDownStyle.DropDownList;
             this.cmb_loc.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.cmb_loc.ForeColor = Color.Black;
@@ -136,7 +136,7 @@ namespace amlak_keshavarzi
             this.cmb_loc.Name = "cmb_loc";
             this.cmb_loc.Size = new Size(0x54, 0x13);
             this.cmb_loc.TabIndex = 7;
-            this.cmb_sanad.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.cmb_sanad.BackColor = Color.White;
             this.cmb_sanad.DropDownStyle = RadDropDownStyle.DropDownList;
             this.cmb_sanad.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.cmb_sanad.ForeColor = Color.Black;
@@ -152,7 +152,7 @@ namespace amlak_keshavarzi
             this.cmb_sanad.Name = "cmb_sanad";
             this.cmb_sanad.Size = new Size(0x36, 0x13);
             this.cmb_sanad.TabIndex = 6;
-            this.txt_name.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_name.BackColor = Color.White;
             this.txt_name.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_name.ForeColor = Color.Black;
             this.txt_name.Location = new Point(0xc6, 13);
@@ -160,7 +160,7 @@ namespace amlak_keshavarzi
             this.txt_name.Size = new Size(0x9a, 0x13);
             this.txt_name.TabIndex = 3;
             this.txt_name.TextAlign = HorizontalAlignment.Center;
-            this.txt_price.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_price.BackColor = Color.White;
             this.txt_price.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_price.ForeColor = Color.Black;
             this.txt_price.Location = new Point(5, 13);
@@ -168,7 +168,7 @@ namespace amlak_keshavarzi
             this.txt_price.Size = new Size(0x75, 0x13);
             this.txt_price.TabIndex = 4;
             this.txt_price.TextAlign = HorizontalAlignment.Center;
-            this.txt_address.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_address.BackColor = Color.White;
             this.txt_address.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_address.ForeColor = Color.Black;
             this.txt_address.Location = new Point(5, 0x4e);
@@ -177,7 +177,7 @@ namespace amlak_keshavarzi
             this.txt_address.Size = new Size(0x115, 0x13);
             this.txt_address.TabIndex = 11;
             this.txt_address.TextAlign = HorizontalAlignment.Center;
-            this.txt_mob.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_mob.BackColor = Color.White;
             this.txt_mob.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_mob.ForeColor = Color.Black;
             this.txt_mob.Location = new Point(0x13c, 0x4d);
@@ -201,7 +201,7 @@ namespace amlak_keshavarzi
             this.btn_add.TextImageRelation = TextImageRelation.ImageAboveText;
             this.btn_add.ThemeName = "TelerikMetro";
             this.btn_add.Click += new EventHandler(this.btn_add_Click);
-            this.txt_tel.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_tel.BackColor = Color.White;
             this.txt_tel.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_tel.ForeColor = Color.Black;
             this.txt_tel.Location = new Point(0x1e3, 0x4c);
@@ -253,7 +253,7 @@ namespace amlak_keshavarzi
             this.btn_clear.TextImageRelation = TextImageRelation.ImageAboveText;
             this.btn_clear.ThemeName = "TelerikMetro";
             this.btn_clear.Click += new EventHandler(this.btn_clear_Click);
-            this.txt_tree.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_tree.BackColor = Color.White;
             this.txt_tree.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_tree.ForeColor = Color.Black;
             this.txt_tree.Location = new Point(0x1c7, 0x2f);
@@ -285,7 +285,7 @@ namespace amlak_keshavarzi
             this.labelX8.TabIndex = 3;
             this.labelX8.Text = "اطلاعات باغ";
             this.labelX8.TextAlignment = StringAlignment.Center;
-            this.txt_metraj.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_metraj.BackColor = Color.White;
             this.txt_metraj.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_metraj.ForeColor = Color.Black;
             this.txt_metraj.Location = new Point(0x1ad, 13);
@@ -293,7 +293,7 @@ namespace amlak_keshavarzi
             this.txt_metraj.Size = new Size(0x62, 0x13);
             this.txt_metraj.TabIndex = 2;
             this.txt_metraj.TextAlign = HorizontalAlignment.Center;
-            this.txt_code.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_code.BackColor = Color.White;
             this.txt_code.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_code.ForeColor = Color.Black;
             this.txt_code.Location = new Point(0x229, 13);
@@ -329,8 +329,8 @@ namespace amlak_keshavarzi
             this.labelX6.TabIndex = 0;
             this.labelX6.Text = "دارای سند";
             this.labelX6.TextAlignment = StringAlignment.Center;
-            this.groupPanel1.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
-            this.groupPanel1.CanvasColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.groupPanel1.BackColor = Color.White;
+            this.groupPanel1.CanvasColor = Color.White;
             this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
             this.groupPanel1.Controls.Add(this.cmb_loc);
             this.groupPanel1.Controls.Add(this.cmb_sanad);
@@ -379,7 +379,7 @@ namespace amlak_keshavarzi
             this.groupPanel1.StyleMouseOver.CornerType = eCornerType.Square;
             this.groupPanel1.TabIndex = 5;
             this.groupPanel1.Text = "مشخصات باغ";
-            this.txt_datesabt.BackColor = Color.FromArgb(0xff, 0xff, 0xff);
+            this.txt_datesabt.BackColor = Color.White;
             this.txt_datesabt.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
             this.txt_datesabt.ForeColor = Color.Black;
             this.txt_datesabt.Location = new Point(5, 0x30);
