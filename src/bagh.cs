@@ -14,7 +14,7 @@ namespace amlak_keshavarzi
         /// next Open.
         /// </summary>
         private static SqlConnection con = new SqlConnection(@"Data Source=.\SQLEXPRESS;AttachDbFilename=" + Application.StartupPath + @"\keshavarzi.mdf;Integrated Security=True");
-        private string i;
+        private string codeText;
 
         public bagh()
         {
@@ -202,11 +202,11 @@ namespace amlak_keshavarzi
         {
             get
             {
-                return this.i;
+                return this.codeText;
             }
             set
             {
-                this.i = value;
+                this.codeText = value;
             }
         }
     }

@@ -72,9 +72,9 @@ namespace amlak_keshavarzi
 
         private LabelX labelX4;
 
-        private string b;
+        private string codeText;
 
-        private string c;
+        private string txtValue;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -256,8 +256,8 @@ namespace amlak_keshavarzi
 
         public string txt_codeText
         {
-            get { return this.b; }
-            set { this.b = value; }
+            get { return this.codeText; }
+            set { this.codeText = value; }
         }
 
         private void txt_abyari_TextChanged(object sender, EventArgs e)
@@ -267,8 +267,8 @@ namespace amlak_keshavarzi
 
         public string txt
         {
-            get { return this.c; }
-            set { this.c = value; }
+            get { return this.txtValue; }
+            set { this.txtValue = value; }
         }
 
         private void btn_add_Click(object sender, EventArgs e)
