@@ -71,8 +71,7 @@ namespace amlak_keshavarzi
         private void btn_back_Click(object sender, EventArgs e)
         {
             // A new main form is created each time, and then this form is closed.
-            main main = new main();
-            main.Show();
+            new main().Show();
             base.Close();
         }
 

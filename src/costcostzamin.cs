@@ -97,8 +97,7 @@ namespace amlak_keshavarzi
             costcostzamin.con.Open();
             try
             {
-                string str = "insert into costzamin(code,abyari,kod,pricekargar,bazr,sam,other,sumall,name,datesabt)values(@code,@abyari,@kod,@pricekargar,@bazr,@sam,@other,@sumall,@name,@datesabt)";
-                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                SqlCommand sqlCommand = new SqlCommand("insert into costzamin(code,abyari,kod,pricekargar,bazr,sam,other,sumall,name,datesabt)values(@code,@abyari,@kod,@pricekargar,@bazr,@sam,@other,@sumall,@name,@datesabt)", costcostzamin.con);
                 // All values are sent as the box text. Converting them to the column types is left to
                 // the database.
                 sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
@@ -132,8 +131,7 @@ namespace amlak_keshavarzi
             {
                 // A row is found by its code, and the same code is written back, so editing cannot
                 // change a record's code.
-                string str = "update costzamin set code=@code,abyari=@abyari,kod=@kod,pricekargar=@pricekargar,bazr=@bazr,sam=@sam,other=@other,sumall=@sumall,name=@name,datesabt=@datesabt where code=@code";
-                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                SqlCommand sqlCommand = new SqlCommand("update costzamin set code=@code,abyari=@abyari,kod=@kod,pricekargar=@pricekargar,bazr=@bazr,sam=@sam,other=@other,sumall=@sumall,name=@name,datesabt=@datesabt where code=@code", costcostzamin.con);
                 sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
                 sqlCommand.Parameters.AddWithValue("@abyari", this.txt_abyari.Text);
                 sqlCommand.Parameters.AddWithValue("@kod", this.txt_kod.Text);
@@ -167,8 +165,7 @@ namespace amlak_keshavarzi
             {
                 // Removes every row with this code. No rows are removed when nothing matches, and the
                 // message says that the code isn't stored.
-                string str = "delete from costzamin where code=@code";
-                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                SqlCommand sqlCommand = new SqlCommand("delete from costzamin where code=@code", costcostzamin.con);
                 sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
                 if (MessageBox.Show("آیا می خواهید این را حذف کنید؟", "حذف", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
@@ -211,8 +208,7 @@ namespace amlak_keshavarzi
             costcostzamin.con.Open();
             try
             {
-                string str = "select * from costzamin where code=@code";
-                SqlCommand sqlCommand = new SqlCommand(str, costcostzamin.con);
+                SqlCommand sqlCommand = new SqlCommand("select * from costzamin where code=@code", costcostzamin.con);
                 sqlCommand.Parameters.AddWithValue("@code", this.txt_code.Text);
                 // The reader is not closed separately; closing the connection at the end ends it.
                 SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();

@@ -17,8 +17,7 @@ namespace amlak_keshavarzi
 
         private void btn_back_Click(object sender, EventArgs e)
         {
-            main frm_main = new main();
-            frm_main.Show();
+            new main().Show();
             this.Hide();
         }
     }

@@ -31,8 +31,7 @@ namespace amlak_keshavarzi
         {
             // Every return builds a new main form, while this one is only hidden, so it and its
             // loaded reports stay alive.
-            main frm_main = new main();
-            frm_main.Show();
+            new main().Show();
             this.Hide();
         }
         private void btn_cost_bagh_Click(object sender, EventArgs e)

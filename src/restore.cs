@@ -173,8 +173,7 @@ namespace amlak_keshavarzi
 
         private void btn_back_Click(object sender, EventArgs e)
         {
-            main m = new main();
-            m.Show();
+            new main().Show();
             this.Hide();
         }
     }
